@@ -1,0 +1,48 @@
+using IPS.Scripting;
+using IPS.Properties;
+
+public partial class Script : IComponentScript {
+	public override void Initialise() {
+	}
+
+	public override void Cleanup() {
+	}
+
+	/// <summary>
+	/// Every steady-state phase (before, during, after) runs the same Execute(0) step, so changing
+	/// that step affects all three phases alike.
+	/// </summary>
+	public override void ExecuteBeforeSteadyState() {
+		Execute(0);
+	}
+
+	public override void ExecuteSteadyState() {
+		Execute(0);
+	}
+
+	public override void ExecuteAfterSteadyState() {
+		Execute(0);
+	}
+
+	#region Script Properties
+	/// <summary>
+	/// Read-only properties expose the underlying fields; the values are set only inside this
+	/// class.
+	/// </summary>
+	public Double Input {
+		get {return _Input;}
+	}
+
+	public Double Input1 {
+		get {return _Input1;}
+	}
+
+	public Double Output {
+		get {return _Output;}
+	}
+
+	public Double Output1 {
+		get {return _Output1;}
+	}
+	#endregion // Script Properties
+}
