@@ -85,4 +85,14 @@ public partial class Script : IPS.Scripting.IComponentScript
         }
     }
 
+    const double MetanZSubstratu = 105; // m³ CH4 per tonne of maize silage
+
+    global::IPS.Properties.Double _substrat1 = new global::IPS.Properties.Double();
+    global::IPS.Properties.Double _substrat = new global::IPS.Properties.Double();
+    global::IPS.Properties.Double _zawartosc_metanu_zb1 = new global::IPS.Properties.Double();
+
+    public override void Execute(double dt)
+    {
+        _zawartosc_metanu_zb1.Value = (_substrat1.Value + _substrat.Value) * MetanZSubstratu;
+    }
 }

@@ -81,4 +81,21 @@ public IPS.Properties.Double ilosc_zuzywanego_biogazu {
 	}
 }
 
+const double MetanZSubstratu = 105; // m³ CH4 per tonne of maize silage
+const double UdzialMetanu = 0.55; // methane fraction of biogas
+const double WartoscOpalowaMetanu = 9.97; // kWh per m³ CH4
+const double SprawnoscSilnika = 0.40; // electrical efficiency of the gas engine
+
+IPS.Properties.Double _moc_silnika = new IPS.Properties.Double();
+IPS.Properties.Double _substrat1 = new IPS.Properties.Double();
+IPS.Properties.Double _substrat = new IPS.Properties.Double();
+IPS.Properties.Double _ilosc_metanu_w_biogazie = new IPS.Properties.Double();
+IPS.Properties.Double _ilosc_zuzywanego_biogazu = new IPS.Properties.Double();
+
+public override void Execute(double dt)
+{
+_ilosc_metanu_w_biogazie.Value = (_substrat1.Value + _substrat.Value) * MetanZSubstratu;
+_ilosc_zuzywanego_biogazu.Value = _ilosc_metanu_w_biogazie.Value / UdzialMetanu;
+_moc_silnika.Value = _ilosc_metanu_w_biogazie.Value * WartoscOpalowaMetanu * SprawnoscSilnika / 24;
+}
 }

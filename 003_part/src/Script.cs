@@ -58,6 +58,14 @@ public class Script : IComponentScript
         _Input = new Double();
         _Output = new Double();
     }
+    Double _Input;
+    Double _Output;
+
+    public override void Execute(double dt)
+    {
+        _Output.Value = _Input.Value;
+    }
+
     /* START; DO NOT EDIT */
     public Double Input
     {

@@ -61,4 +61,11 @@ public partial class Script : IComponentScript
     /// </summary>
     public IPS.Properties.Double Output { get { return _Output; } }
 
+    IPS.Properties.Double _Input = new IPS.Properties.Double();
+    IPS.Properties.Double _Output = new IPS.Properties.Double();
+
+    public override void Execute(double dt)
+    {
+        _Output.Value = _Input.Value;
+    }
 };

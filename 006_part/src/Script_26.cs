@@ -45,4 +45,14 @@ public partial class Script : IComponentScript {
 		get {return _Output1;}
 	}
 	#endregion // Script Properties
+
+	Double _Input = new Double();
+	Double _Input1 = new Double();
+	Double _Output = new Double();
+	Double _Output1 = new Double();
+
+	public override void Execute(double dt) {
+		_Output.Value = _Input.Value;
+		_Output1.Value = _Input1.Value;
+	}
 }
